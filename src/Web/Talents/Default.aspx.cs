@@ -51,13 +51,13 @@ public partial class Talents_Default : System.Web.UI.Page
         if (e.CommandName=="video")
         {
             AP.video_path = e.CommandArgument.ToString();
-            QuickTime1.VideoURL = AP.video_path.ToString();          
+            QuickTime1.VideoURL = AP.video_path;          
             ModalPopupExtender1.Show();
         }
         if (e.CommandName == "audio")
         {
             AP.audio_path = e.CommandArgument.ToString();
-            QuickTime2.VideoURL = AP.audio_path.ToString();          
+            QuickTime2.VideoURL = AP.audio_path;          
             ModalPopupExtender3.Show();
         }
 
@@ -67,13 +67,13 @@ public partial class Talents_Default : System.Web.UI.Page
         if (e.CommandName == "video")
         {
             AP.video_path = e.CommandArgument.ToString();
-            QuickTime3.VideoURL = AP.video_path.ToString();
+            QuickTime3.VideoURL = AP.video_path;
             ModalPopupExtender2.Show();
         }
         if (e.CommandName == "audio")
         {
             AP.audio_path = e.CommandArgument.ToString();
-            QuickTime4.VideoURL = AP.audio_path.ToString();
+            QuickTime4.VideoURL = AP.audio_path;
             ModalPopupExtender4.Show();
         }
 
